@@ -59,10 +59,10 @@ namespace reconocerLineas
       // containing folder is wanted, so the file name is cut off in the next two steps.
       string strCtfPath = Assembly.GetExecutingAssembly().Location;
 
-      // Finds the position of the last backslash, which is the separator just before the file
-      // name. Windows-style separators are what this search looks for.
-      int iLastIndex = strCtfPath.LastIndexOf(@"\");
-      // Removes everything from that backslash to the end. For example, with "C:\dir\sub\lib.dll"
+      // Finds the position of the last directory separator (a backslash on Windows, a slash
+      // elsewhere), which is the separator just before the file name.
+      int iLastIndex = strCtfPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
+      // Removes everything from that separator to the end. For example, with "C:\dir\sub\lib.dll"
       // of length 18, the last backslash is at index 10, so Remove(10, 8) leaves "C:\dir\sub".
       strCtfPath = strCtfPath.Remove(iLastIndex, strCtfPath.Length - iLastIndex);
 
