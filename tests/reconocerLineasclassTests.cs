@@ -143,9 +143,8 @@ public class reconocerLineasclassTests
           inputs.AddRange(items);
         }
       }
-      int count = parameters.Any(parameter => parameter.ParameterType == typeof(int)) ? inputs.Count + 1
-        : method.ReturnType == typeof(void) ? 0 : 1;
       int countIndex = Array.FindIndex(parameters, parameter => parameter.ParameterType == typeof(int));
+      int count = countIndex >= 0 ? inputs.Count + 1 : method.ReturnType == typeof(void) ? 0 : 1;
       if (countIndex >= 0)
         args[countIndex] = count;
       int refIndex = Array.FindIndex(parameters, parameter => parameter.ParameterType.IsByRef);
