@@ -1,5 +1,5 @@
 /*
- * Forwards calls to eight named routines in a single MATLAB Compiler Runtime instance. That
+ * Forwards calls to the named MATLAB routines in a single MATLAB Compiler Runtime instance. That
  * instance is held in a static field that the static constructor fills once, before any wrapper
  * method can run. Every public method is a thin pass-through: it hands its routine name and its
  * arguments, in the order given, to the shared instance and returns what comes back, with no
@@ -149,7 +149,7 @@ namespace reconocerLineas
     #region Methods
 
     /// <summary>
-    /// Provides a single output, 0-input MWArrayinterface to the adjustgauges MATLAB function.
+    /// Provides a single output, 0-input MWArray interface to the adjustgauges MATLAB function.
     /// </summary>
     /// <returns>An MWArray containing the first output argument.</returns>
     public MWArray adjustgauges()
@@ -161,7 +161,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 1-input MWArrayinterface to the adjustgauges MATLAB function.
+    /// Provides a single output, 1-input MWArray interface to the adjustgauges MATLAB function.
     /// </summary>
     /// <param name="IXg">Input argument #1</param>
     /// <returns>An MWArray containing the first output argument.</returns>
@@ -174,7 +174,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 2-input MWArrayinterface to the adjustgauges MATLAB function.
+    /// Provides a single output, 2-input MWArray interface to the adjustgauges MATLAB function.
     /// </summary>
     /// <param name="IXg">Input argument #1</param>
     /// <param name="I">Input argument #2</param>
@@ -186,7 +186,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 3-input MWArrayinterface to the adjustgauges MATLAB function.
+    /// Provides a single output, 3-input MWArray interface to the adjustgauges MATLAB function.
     /// </summary>
     /// <param name="IXg">Input argument #1</param>
     /// <param name="I">Input argument #2</param>
@@ -281,7 +281,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 0-input MWArrayinterface to the aspect MATLAB function.
+    /// Provides a single output, 0-input MWArray interface to the aspect MATLAB function.
     /// </summary>
     /// <remarks>
     ///  aspect.m - orientation of slopes
@@ -299,7 +299,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 1-input MWArrayinterface to the aspect MATLAB function.
+    /// Provides a single output, 1-input MWArray interface to the aspect MATLAB function.
     /// </summary>
     /// <remarks>
     ///  aspect.m - orientation of slopes
@@ -318,7 +318,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 2-input MWArrayinterface to the aspect MATLAB function.
+    /// Provides a single output, 2-input MWArray interface to the aspect MATLAB function.
     /// </summary>
     /// <remarks>
     ///  aspect.m - orientation of slopes
@@ -338,7 +338,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 3-input MWArrayinterface to the aspect MATLAB function.
+    /// Provides a single output, 3-input MWArray interface to the aspect MATLAB function.
     /// </summary>
     /// <remarks>
     ///  aspect.m - orientation of slopes
@@ -465,7 +465,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 0-input MWArrayinterface to the coord2ind MATLAB function.
+    /// Provides a single output, 0-input MWArray interface to the coord2ind MATLAB function.
     /// </summary>
     /// <returns>An MWArray containing the first output argument.</returns>
     public MWArray coord2ind()
@@ -476,7 +476,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 1-input MWArrayinterface to the coord2ind MATLAB function.
+    /// Provides a single output, 1-input MWArray interface to the coord2ind MATLAB function.
     /// </summary>
     /// <param name="X">Input argument #1</param>
     /// <returns>An MWArray containing the first output argument.</returns>
@@ -488,7 +488,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 2-input MWArrayinterface to the coord2ind MATLAB function.
+    /// Provides a single output, 2-input MWArray interface to the coord2ind MATLAB function.
     /// </summary>
     /// <param name="X">Input argument #1</param>
     /// <param name="Y">Input argument #2</param>
@@ -502,7 +502,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 3-input MWArrayinterface to the coord2ind MATLAB function.
+    /// Provides a single output, 3-input MWArray interface to the coord2ind MATLAB function.
     /// </summary>
     /// <param name="X">Input argument #1</param>
     /// <param name="Y">Input argument #2</param>
@@ -517,7 +517,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 4-input MWArrayinterface to the coord2ind MATLAB function.
+    /// Provides a single output, 4-input MWArray interface to the coord2ind MATLAB function.
     /// </summary>
     /// <param name="X">Input argument #1</param>
     /// <param name="Y">Input argument #2</param>
@@ -751,7 +751,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 0-input MWArrayinterface to the crossflats MATLAB function.
+    /// Provides a single output, 0-input MWArray interface to the crossflats MATLAB function.
     /// </summary>
     /// <remarks>
     /// Returns Lidar DEM bi-tone image after cross sections
@@ -765,7 +765,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 1-input MWArrayinterface to the crossflats MATLAB function.
+    /// Provides a single output, 1-input MWArray interface to the crossflats MATLAB function.
     /// </summary>
     /// <remarks>
     /// Returns Lidar DEM bi-tone image after cross sections
@@ -780,7 +780,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 2-input MWArrayinterface to the crossflats MATLAB function.
+    /// Provides a single output, 2-input MWArray interface to the crossflats MATLAB function.
     /// </summary>
     /// <remarks>
     /// Returns Lidar DEM bi-tone image after cross sections
@@ -994,7 +994,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 0-input MWArrayinterface to the demsmooth MATLAB function.
+    /// Provides a single output, 0-input MWArray interface to the demsmooth MATLAB function.
     /// </summary>
     /// <remarks>
     ///  demsmooth.m - box averaging filtering
@@ -1008,7 +1008,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 1-input MWArrayinterface to the demsmooth MATLAB function.
+    /// Provides a single output, 1-input MWArray interface to the demsmooth MATLAB function.
     /// </summary>
     /// <remarks>
     ///  demsmooth.m - box averaging filtering
@@ -1023,7 +1023,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 2-input MWArrayinterface to the demsmooth MATLAB function.
+    /// Provides a single output, 2-input MWArray interface to the demsmooth MATLAB function.
     /// </summary>
     /// <remarks>
     ///  demsmooth.m - box averaging filtering
@@ -1040,7 +1040,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, M-input MWArrayinterface to the demsmooth MATLAB function.
+    /// Provides a single output, M-input MWArray interface to the demsmooth MATLAB function.
     /// </summary>
     /// <remarks>
     ///  demsmooth.m - box averaging filtering
@@ -1147,7 +1147,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 0-input MWArrayinterface to the demsobel MATLAB function.
+    /// Provides a single output, 0-input MWArray interface to the demsobel MATLAB function.
     /// </summary>
     /// <remarks>
     /// obtains sobel local gradient for dem input file
@@ -1163,7 +1163,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 1-input MWArrayinterface to the demsobel MATLAB function.
+    /// Provides a single output, 1-input MWArray interface to the demsobel MATLAB function.
     /// </summary>
     /// <remarks>
     /// obtains sobel local gradient for dem input file
@@ -1180,7 +1180,7 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 2-input MWArrayinterface to the demsobel MATLAB function.
+    /// Provides a single output, 2-input MWArray interface to the demsobel MATLAB function.
     /// </summary>
     /// <remarks>
     /// obtains sobel local gradient for dem input file

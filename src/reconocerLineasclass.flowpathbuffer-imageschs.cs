@@ -5,19 +5,16 @@ using MathWorks.MATLAB.NET.Utility;
 namespace reconocerLineas
 {
   /// <summary>
-  /// MATLABDller class providing access to the MATLAB Builder NE generated assembly.
+  /// The reconocerLineasclass class provides access to the MATLAB Builder NE generated assembly.
   /// </summary>
   public partial class reconocerLineasclass : IDisposable
   {
     #region Methods
 
     /// <summary>
-    /// Provides the standard 3-input Objectflowpathbuffer method implementation.
+    /// Provides the standard 3-input flowpathbuffer method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function flowpathbuffer.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] flowpathbuffer(int numArgsOut, MWArray siz, MWArray ord, MWArray pixdist)
     {
       return mcr.EvaluateFunction(numArgsOut, "flowpathbuffer", siz, ord, pixdist);
@@ -25,11 +22,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard output indexed 3-input Objectflowpathbuffer method implementation.
+    /// Provides the standard output indexed 3-input flowpathbuffer method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void flowpathbuffer(int numArgsOut, ref MWArray[] argsOut, MWArray[] argsIn)
     {
       mcr.EvaluateFunction("flowpathbuffer", numArgsOut, ref argsOut, argsIn);
@@ -37,12 +31,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 0-input Objectflowpathextract method implementation.
+    /// Provides a single output, 0-input flowpathextract method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function flowpathextract.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray flowpathextract()
     {
       return mcr.EvaluateFunction("flowpathextract");
@@ -50,12 +41,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 1-input Objectflowpathextract method implementation.
+    /// Provides a single output, 1-input flowpathextract method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function flowpathextract.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray flowpathextract(MWArray M)
     {
       return mcr.EvaluateFunction("flowpathextract", M);
@@ -63,12 +51,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 2-input Objectflowpathextract method implementation.
+    /// Provides a single output, 2-input flowpathextract method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function flowpathextract.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray flowpathextract(MWArray M, MWArray channelstart)
     {
       return mcr.EvaluateFunction("flowpathextract", M, channelstart);
@@ -76,12 +61,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 0-input Objectflowpathextract method implementation.
+    /// Provides the standard 0-input flowpathextract method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function flowpathextract.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] flowpathextract(int numArgsOut)
     {
       return mcr.EvaluateFunction(numArgsOut, "flowpathextract");
@@ -89,12 +71,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 1-input Objectflowpathextract method implementation.
+    /// Provides the standard 1-input flowpathextract method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function flowpathextract.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] flowpathextract(int numArgsOut, MWArray M)
     {
       return mcr.EvaluateFunction(numArgsOut, "flowpathextract", M);
@@ -102,12 +81,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 2-input Objectflowpathextract method implementation.
+    /// Provides the standard 2-input flowpathextract method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function flowpathextract.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] flowpathextract(int numArgsOut, MWArray M, MWArray channelstart)
     {
       return mcr.EvaluateFunction(numArgsOut, "flowpathextract", M, channelstart);
@@ -115,11 +91,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard output indexed 0-input Objectflowpathextract method implementation.
+    /// Provides the standard output indexed 0-input flowpathextract method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void flowpathextract(int numArgsOut, ref MWArray[] argsOut, MWArray[] argsIn)
     {
       mcr.EvaluateFunction("flowpathextract", numArgsOut, ref argsOut, argsIn);
@@ -127,12 +100,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 0-input Objectgradient8 method implementation.
+    /// Provides a single output, 0-input gradient8 method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function gradient8.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray gradient8()
     {
       return mcr.EvaluateFunction("gradient8");
@@ -140,12 +110,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 1-input Objectgradient8 method implementation.
+    /// Provides a single output, 1-input gradient8 method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function gradient8.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray gradient8(MWArray DEM)
     {
       return mcr.EvaluateFunction("gradient8", DEM);
@@ -153,12 +120,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 2-input Objectgradient8 method implementation.
+    /// Provides a single output, 2-input gradient8 method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function gradient8.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray gradient8(MWArray DEM, MWArray res)
     {
       return mcr.EvaluateFunction("gradient8", DEM, res);
@@ -166,12 +130,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 3-input Objectgradient8 method implementation.
+    /// Provides a single output, 3-input gradient8 method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function gradient8.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray gradient8(MWArray DEM, MWArray res, MWArray unit)
     {
       return mcr.EvaluateFunction("gradient8", DEM, res, unit);
@@ -179,12 +140,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 0-input Objectgradient8 method implementation.
+    /// Provides the standard 0-input gradient8 method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function gradient8.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] gradient8(int numArgsOut)
     {
       return mcr.EvaluateFunction(numArgsOut, "gradient8");
@@ -192,12 +150,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 1-input Objectgradient8 method implementation.
+    /// Provides the standard 1-input gradient8 method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function gradient8.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] gradient8(int numArgsOut, MWArray DEM)
     {
       return mcr.EvaluateFunction(numArgsOut, "gradient8", DEM);
@@ -205,12 +160,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 2-input Objectgradient8 method implementation.
+    /// Provides the standard 2-input gradient8 method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function gradient8.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] gradient8(int numArgsOut, MWArray DEM, MWArray res)
     {
       return mcr.EvaluateFunction(numArgsOut, "gradient8", DEM, res);
@@ -218,12 +170,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 3-input Objectgradient8 method implementation.
+    /// Provides the standard 3-input gradient8 method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function gradient8.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] gradient8(int numArgsOut, MWArray DEM, MWArray res, MWArray unit)
     {
       return mcr.EvaluateFunction(numArgsOut, "gradient8", DEM, res, unit);
@@ -231,11 +180,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard output indexed 0-input Objectgradient8 method implementation.
+    /// Provides the standard output indexed 0-input gradient8 method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void gradient8(int numArgsOut, ref MWArray[] argsOut, MWArray[] argsIn)
     {
       mcr.EvaluateFunction("gradient8", numArgsOut, ref argsOut, argsIn);
@@ -243,12 +189,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 0-input Objecthillshade method implementation.
+    /// Provides a single output, 0-input hillshade method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function hillshade.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray hillshade()
     {
       return mcr.EvaluateFunction("hillshade");
@@ -256,12 +199,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 1-input Objecthillshade method implementation.
+    /// Provides a single output, 1-input hillshade method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function hillshade.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray hillshade(MWArray X)
     {
       return mcr.EvaluateFunction("hillshade", X);
@@ -269,12 +209,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 2-input Objecthillshade method implementation.
+    /// Provides a single output, 2-input hillshade method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function hillshade.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray hillshade(MWArray X, MWArray Y)
     {
       return mcr.EvaluateFunction("hillshade", X, Y);
@@ -282,12 +219,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 3-input Objecthillshade method implementation.
+    /// Provides a single output, 3-input hillshade method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function hillshade.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray hillshade(MWArray X, MWArray Y, MWArray dem)
     {
       return mcr.EvaluateFunction("hillshade", X, Y, dem);
@@ -295,12 +229,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 4-input Objecthillshade method implementation.
+    /// Provides a single output, 4-input hillshade method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function hillshade.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray hillshade(MWArray X, MWArray Y, MWArray dem, MWArray azid)
     {
       return mcr.EvaluateFunction("hillshade", X, Y, dem, azid);
@@ -308,12 +239,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 5-input Objecthillshade method implementation.
+    /// Provides a single output, 5-input hillshade method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function hillshade.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray hillshade(MWArray X, MWArray Y, MWArray dem, MWArray azid, MWArray altd)
     {
       return mcr.EvaluateFunction("hillshade", X, Y, dem, azid, altd);
@@ -321,12 +249,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 6-input Objecthillshade method implementation.
+    /// Provides a single output, 6-input hillshade method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function hillshade.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray hillshade(MWArray X, MWArray Y, MWArray dem, MWArray azid, MWArray altd, 
                              MWArray exagg)
     {
@@ -335,12 +260,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 0-input Objecthillshade method implementation.
+    /// Provides the standard 0-input hillshade method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function hillshade.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] hillshade(int numArgsOut)
     {
       return mcr.EvaluateFunction(numArgsOut, "hillshade");
@@ -348,12 +270,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 1-input Objecthillshade method implementation.
+    /// Provides the standard 1-input hillshade method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function hillshade.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] hillshade(int numArgsOut, MWArray X)
     {
       return mcr.EvaluateFunction(numArgsOut, "hillshade", X);
@@ -361,12 +280,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 2-input Objecthillshade method implementation.
+    /// Provides the standard 2-input hillshade method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function hillshade.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] hillshade(int numArgsOut, MWArray X, MWArray Y)
     {
       return mcr.EvaluateFunction(numArgsOut, "hillshade", X, Y);
@@ -374,12 +290,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 3-input Objecthillshade method implementation.
+    /// Provides the standard 3-input hillshade method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function hillshade.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] hillshade(int numArgsOut, MWArray X, MWArray Y, MWArray dem)
     {
       return mcr.EvaluateFunction(numArgsOut, "hillshade", X, Y, dem);
@@ -387,12 +300,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 4-input Objecthillshade method implementation.
+    /// Provides the standard 4-input hillshade method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function hillshade.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] hillshade(int numArgsOut, MWArray X, MWArray Y, MWArray dem, MWArray azid)
     {
       return mcr.EvaluateFunction(numArgsOut, "hillshade", X, Y, dem, azid);
@@ -400,12 +310,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 5-input Objecthillshade method implementation.
+    /// Provides the standard 5-input hillshade method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function hillshade.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] hillshade(int numArgsOut, MWArray X, MWArray Y, MWArray dem, MWArray azid, 
                                MWArray altd)
     {
@@ -414,12 +321,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 6-input Objecthillshade method implementation.
+    /// Provides the standard 6-input hillshade method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function hillshade.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] hillshade(int numArgsOut, MWArray X, MWArray Y, MWArray dem, MWArray azid, 
                                MWArray altd, MWArray exagg)
     {
@@ -428,11 +332,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard output indexed 0-input Objecthillshade method implementation.
+    /// Provides the standard output indexed 0-input hillshade method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void hillshade(int numArgsOut, ref MWArray[] argsOut, MWArray[] argsIn)
     {
       mcr.EvaluateFunction("hillshade", numArgsOut, ref argsOut, argsIn);
@@ -440,11 +341,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a 0-input Objecthypscurve method implementation.
+    /// Provides a 0-input hypscurve method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void hypscurve()
     {
       mcr.EvaluateFunction(0, "hypscurve");
@@ -452,11 +350,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a 1-input Objecthypscurve method implementation.
+    /// Provides a 1-input hypscurve method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void hypscurve(MWArray dem)
     {
       mcr.EvaluateFunction(0, "hypscurve", dem);
@@ -464,11 +359,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a 2-input Objecthypscurve method implementation.
+    /// Provides a 2-input hypscurve method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void hypscurve(MWArray dem, MWArray bins)
     {
       mcr.EvaluateFunction(0, "hypscurve", dem, bins);
@@ -476,12 +368,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 0-input Objecthypscurve method implementation.
+    /// Provides the standard 0-input hypscurve method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function hypscurve.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] hypscurve(int numArgsOut)
     {
       return mcr.EvaluateFunction(numArgsOut, "hypscurve");
@@ -489,12 +378,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 1-input Objecthypscurve method implementation.
+    /// Provides the standard 1-input hypscurve method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function hypscurve.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] hypscurve(int numArgsOut, MWArray dem)
     {
       return mcr.EvaluateFunction(numArgsOut, "hypscurve", dem);
@@ -502,12 +388,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 2-input Objecthypscurve method implementation.
+    /// Provides the standard 2-input hypscurve method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function hypscurve.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] hypscurve(int numArgsOut, MWArray dem, MWArray bins)
     {
       return mcr.EvaluateFunction(numArgsOut, "hypscurve", dem, bins);
@@ -515,11 +398,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard output indexed 0-input Objecthypscurve method implementation.
+    /// Provides the standard output indexed 0-input hypscurve method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void hypscurve(int numArgsOut, ref MWArray[] argsOut, MWArray[] argsIn)
     {
       mcr.EvaluateFunction("hypscurve", numArgsOut, ref argsOut, argsIn);
@@ -527,11 +407,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a 0-input IdentificarLineas method implementation.
+    /// Provides a 0-input identificarLineas method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void identificarLineas()
     {
       mcr.EvaluateFunction(0, "identificarLineas");
@@ -539,11 +416,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a 1-input IdentificarLineas method implementation.
+    /// Provides a 1-input identificarLineas method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void identificarLineas(MWArray dirBase)
     {
       mcr.EvaluateFunction(0, "identificarLineas", dirBase);
@@ -551,12 +425,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 0-input IdentificarLineas method implementation.
+    /// Provides the standard 0-input identificarLineas method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function identificarLineas.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] identificarLineas(int numArgsOut)
     {
       return mcr.EvaluateFunction(numArgsOut, "identificarLineas");
@@ -564,12 +435,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 1-input IdentificarLineas method implementation.
+    /// Provides the standard 1-input identificarLineas method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function identificarLineas.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] identificarLineas(int numArgsOut, MWArray dirBase)
     {
       return mcr.EvaluateFunction(numArgsOut, "identificarLineas", dirBase);
@@ -577,12 +445,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 0-input Objectidentifyflats method implementation.
+    /// Provides a single output, 0-input identifyflats method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function identifyflats.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray identifyflats()
     {
       return mcr.EvaluateFunction("identifyflats");
@@ -590,12 +455,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a single output, 1-input Objectidentifyflats method implementation.
+    /// Provides a single output, 1-input identifyflats method implementation.
     /// </summary>
     /// <returns>An array of length 1 of MWArray containing the result of function identifyflats.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray identifyflats(MWArray dem)
     {
       return mcr.EvaluateFunction("identifyflats", dem);
@@ -603,12 +465,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 0-input Objectidentifyflats method implementation.
+    /// Provides the standard 0-input identifyflats method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function identifyflats.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] identifyflats(int numArgsOut)
     {
       return mcr.EvaluateFunction(numArgsOut, "identifyflats");
@@ -616,12 +475,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 1-input Objectidentifyflats method implementation.
+    /// Provides the standard 1-input identifyflats method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function identifyflats.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] identifyflats(int numArgsOut, MWArray dem)
     {
       return mcr.EvaluateFunction(numArgsOut, "identifyflats", dem);
@@ -629,11 +485,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard output indexed 1-input Objectidentifyflats method implementation.
+    /// Provides the standard output indexed 1-input identifyflats method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void identifyflats(int numArgsOut, ref MWArray[] argsOut, MWArray[] argsIn)
     {
       mcr.EvaluateFunction("identifyflats", numArgsOut, ref argsOut, argsIn);
@@ -641,11 +494,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a 0-input Objectimageschs method implementation.
+    /// Provides a 0-input imageschs method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void imageschs()
     {
       mcr.EvaluateFunction(0, "imageschs");
@@ -653,11 +503,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a 1-input Objectimageschs method implementation.
+    /// Provides a 1-input imageschs method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void imageschs(MWArray X)
     {
       mcr.EvaluateFunction(0, "imageschs", X);
@@ -665,11 +512,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a 2-input Objectimageschs method implementation.
+    /// Provides a 2-input imageschs method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void imageschs(MWArray X, MWArray Y)
     {
       mcr.EvaluateFunction(0, "imageschs", X, Y);
@@ -677,11 +521,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a 3-input Objectimageschs method implementation.
+    /// Provides a 3-input imageschs method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void imageschs(MWArray X, MWArray Y, MWArray dem)
     {
       mcr.EvaluateFunction(0, "imageschs", X, Y, dem);
@@ -689,11 +530,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a 4-input Objectimageschs method implementation.
+    /// Provides a 4-input imageschs method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void imageschs(MWArray X, MWArray Y, MWArray dem, MWArray A)
     {
       mcr.EvaluateFunction(0, "imageschs", X, Y, dem, A);
@@ -701,11 +539,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a 5-input Objectimageschs method implementation.
+    /// Provides a 5-input imageschs method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void imageschs(MWArray X, MWArray Y, MWArray dem, MWArray A, MWArray exagg)
     {
       mcr.EvaluateFunction(0, "imageschs", X, Y, dem, A, exagg);
@@ -713,11 +548,8 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides a 6-input Objectimageschs method implementation.
+    /// Provides a 6-input imageschs method implementation.
     /// </summary>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public void imageschs(MWArray X, MWArray Y, MWArray dem, MWArray A, MWArray exagg, 
                           MWArray B)
     {
@@ -726,12 +558,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 0-input Objectimageschs method implementation.
+    /// Provides the standard 0-input imageschs method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function imageschs.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] imageschs(int numArgsOut)
     {
       return mcr.EvaluateFunction(numArgsOut, "imageschs");
@@ -739,12 +568,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 1-input Objectimageschs method implementation.
+    /// Provides the standard 1-input imageschs method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function imageschs.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] imageschs(int numArgsOut, MWArray X)
     {
       return mcr.EvaluateFunction(numArgsOut, "imageschs", X);
@@ -752,12 +578,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 2-input Objectimageschs method implementation.
+    /// Provides the standard 2-input imageschs method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function imageschs.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] imageschs(int numArgsOut, MWArray X, MWArray Y)
     {
       return mcr.EvaluateFunction(numArgsOut, "imageschs", X, Y);
@@ -765,12 +588,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 3-input Objectimageschs method implementation.
+    /// Provides the standard 3-input imageschs method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function imageschs.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] imageschs(int numArgsOut, MWArray X, MWArray Y, MWArray dem)
     {
       return mcr.EvaluateFunction(numArgsOut, "imageschs", X, Y, dem);
@@ -778,12 +598,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 4-input Objectimageschs method implementation.
+    /// Provides the standard 4-input imageschs method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function imageschs.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] imageschs(int numArgsOut, MWArray X, MWArray Y, MWArray dem, MWArray A)
     {
       return mcr.EvaluateFunction(numArgsOut, "imageschs", X, Y, dem, A);
@@ -791,12 +608,9 @@ namespace reconocerLineas
 
 
     /// <summary>
-    /// Provides the standard 5-input Objectimageschs method implementation.
+    /// Provides the standard 5-input imageschs method implementation.
     /// </summary>
     /// <returns>An array of length "numArgsOut" of MWArray containing the result of function imageschs.</returns>
-    /// <remarks>
-    /// <para>MATLAB Compiler generated_methodDescription.</para>
-    /// </remarks>
     public MWArray[] imageschs(int numArgsOut, MWArray X, MWArray Y, MWArray dem, MWArray A, 
                                MWArray exagg)
     {
